@@ -5,9 +5,9 @@ public class PlayerCars : CustomUnitySingleton<PlayerCars> {
 
 	void OnAwake()  // called in awake
 	{
+		playerCarPrefab = new Material[Garage.Instance.skins.Length];
 		for (int i = 0; i < Garage.Instance.skins.Length; i++)
 		{
-			// playerCarPrefab needs at least skins.Length slots, or this throws.
 			playerCarPrefab[i] = Garage.Instance.skins[i];
 		}
 	}

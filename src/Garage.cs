@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Garage : CustomUnitySingleton<Garage> {
+	public Material[] skins;
+}
